@@ -1,0 +1,28 @@
+// Stand-in for Unity's UnityEngine, the host that is not here: only what showfps calls.
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+    }
+
+    public static class Time
+    {
+        public static float deltaTime;
+        public static float timeScale = 1;
+    }
+
+    public struct Rect
+    {
+        public Rect(float x, float y, float width, float height)
+        {
+        }
+    }
+
+    public static class GUI
+    {
+        public static void Box(Rect position, string text)
+        {
+            System.Console.WriteLine(text);
+        }
+    }
+}
