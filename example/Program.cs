@@ -1,4 +1,4 @@
-// Plays the host: one frame per argument, its time in seconds.
+// Plays the host: one frame per argument, its time in seconds, paused if it ends in p.
 using UnityEngine;
 
 public static class Program
@@ -9,7 +9,8 @@ public static class Program
         component.Start();
         foreach (string arg in args)
         {
-            Time.deltaTime = float.Parse(arg);
+            Time.timeScale = arg.EndsWith("p") ? 0 : 1;
+            Time.unscaledDeltaTime = float.Parse(arg.TrimEnd('p'));
             component.Update();
             component.OnGUI();
         }

@@ -19,10 +19,10 @@ public class showfps : MonoBehaviour
 
     public virtual void Update()
     {
-        timeLeft -= Time.deltaTime;
+        timeLeft -= Time.unscaledDeltaTime;
         // Sums per-frame rates, not frame counts; a 1/60 s frame at timeScale 1 adds 60, so the
         // mean over the interval is the average rate.
-        accum += Time.timeScale/Time.deltaTime;
+        accum += 1/Time.unscaledDeltaTime;
         frames++;
         // Interval ended - update GUI text and start new interval
         if ( !(timeLeft > 0) )

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine, the host that is not here: only what showfps calls.
+// Stand-in for Unity's UnityEngine, the host that is not here.
 namespace UnityEngine
 {
     public class MonoBehaviour
@@ -7,8 +7,9 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float deltaTime;
+        public static float unscaledDeltaTime;
         public static float timeScale = 1;
+        public static float deltaTime => unscaledDeltaTime * timeScale;
     }
 
     public struct Rect
