@@ -9,7 +9,7 @@ public static class Program
         component.Start();
         foreach (string arg in args)
         {
-            Time.timeScale = arg.EndsWith("p") ? 0 : 1;
+            Time.timeScale = arg.EndsWith('p') ? 0 : 1;
             Time.unscaledDeltaTime = float.Parse(arg.TrimEnd('p'));
             component.Update();
             component.OnGUI();
