@@ -36,7 +36,7 @@ public class showfps : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        GUI.Box(new Rect(0, 0, 100, 20), ((RuntimeServices.op_Addition("FPS:", fps))).ToString());
+        GUI.Box(new Rect(0, 0, 100, 20), RuntimeServices.op_Addition("FPS:", fps));
     }
 
     public virtual void Main()
