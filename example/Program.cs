@@ -1,4 +1,4 @@
-// Plays the host: one frame per argument, its time in seconds, paused if it ends in p.
+// Plays the host: one frame per argument, its time in seconds.
 using UnityEngine;
 
 public static class Program
@@ -9,8 +9,7 @@ public static class Program
         component.Start();
         foreach (string arg in args)
         {
-            Time.timeScale = arg.EndsWith('p') ? 0 : 1;
-            Time.unscaledDeltaTime = float.Parse(arg.TrimEnd('p'));
+            Time.unscaledDeltaTime = float.Parse(arg);
             component.Update();
             component.OnGUI();
         }

@@ -8,8 +8,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float unscaledDeltaTime;
-        public static float timeScale = 1;
-        public static float deltaTime => unscaledDeltaTime * timeScale;
     }
 
     public struct Rect
